@@ -1,15 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Irrelevant.Assets.Scripts.Data_Management;
-using Irrelevant.Assets.Scripts.CoreGame.Diplomacy.AI;
 using Irrelevant.Assets.Scripts.CoreGame.Players;
-using Irrelevant.Assets.Scripts.Session_Manager;
-using Irrelevant.Assets.Scripts.Terrain;
-using Irrelevant.Assets.Scripts.CoreGame.Combat;
-using Irrelevant.Assets.Scripts.CoreGame.Military;
-using Irrelevant.Assets.Scripts.CoreGame.Military.Strategy;
-using Irrelevant.Assets.Scripts.CoreGame.Military.Military_Unit;
-using Irrelevant.Assets.Scripts.CoreGame.Military.Military_Unit.AI;
 using UnityEngine;
 
 namespace Irrelevant.Assets.Scripts.CoreGame.Diplomacy
