@@ -23,6 +23,10 @@ public class TerrainCamera : MonoBehaviour
 		EnableRenderToTexture(false);
 	}
 
+	private void OnDestroy() {
+		if (null != m_targetTexture) m_targetTexture.Release();
+	}
+
 	private void EnableRenderToTexture(bool _enable) {
 		Camera.main.targetTexture = _enable ? m_targetTexture : null;
 		

@@ -77,6 +77,10 @@ namespace UnityEngine {
 			this.width = width;
 			this.height = height;
 		}
+
+		// Nothing is allocated here, so there is nothing to free.
+		public void Release() {
+		}
 	}
 
 	public static class Graphics {
